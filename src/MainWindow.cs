@@ -13,16 +13,23 @@ namespace ToUpperCase
         }
 
         /// <summary>
-        /// Runs on every keystroke, so the clipboard always holds the whole box text upper-cased,
-        /// replacing whatever was copied before.
+        /// Runs on every keystroke, so the clipboard holds the whole box text upper-cased,
+        /// replacing whatever was copied before, unless another program holds it open.
         /// </summary>
         void InputText_TextChanged(object sender, TextChangedEventArgs e)
         {
             var textBox = sender as TextBox;
             if (null != textBox)
             {
-                // ToUpper uses the current culture, so casing can vary by system language.
-                System.Windows.Clipboard.SetText(textBox.Text.ToUpper());
+                try
+                {
+                    // ToUpper uses the current culture, so casing can vary by system language.
+                    System.Windows.Clipboard.SetText(textBox.Text.ToUpper());
+                }
+                catch (System.Runtime.InteropServices.ExternalException)
+                {
+                    // Another program holds the clipboard open; the next keystroke writes it again.
+                }
             }
         }
     }
