@@ -24,7 +24,7 @@ namespace ToUpperCase
                 try
                 {
                     // ToUpper uses the current culture, so casing can vary by system language.
-                    System.Windows.Clipboard.SetText(textBox.Text.ToUpper());
+                    Clipboard.SetText(textBox.Text.ToUpper());
                 }
                 catch (System.Runtime.InteropServices.ExternalException)
                 {
